@@ -1,0 +1,40 @@
+using Google.Protobuf;
+using Google.Protobuf.WellKnownTypes;
+
+namespace App.Grpc.Protobuf.Common.v1.DTO;
+
+/// <summary>
+/// Map is strict and throws on null or a type mismatch; TryMap is lenient and returns null in both
+/// cases, so it needs TMessage to be a class.
+/// </summary>
+public static class CommonAnyItemExtensions
+{
+    /// <summary>
+    /// Unpacks the Any to the requested message type.
+    /// Throws an InvalidOperationException when the Any contains a different type.
+    /// </summary>
+    public static TMessage Map<TMessage>(this Any item)where TMessage : IMessage, new()
+    {
+        if (item == null)
+            throw new ArgumentNullException(nameof(item));
+
+        if (!item.TryUnpack(out TMessage value))
+            throw new InvalidOperationException(
+                $"Cannot unpack Any with TypeUrl '{item.TypeUrl}' " +
+                $"into type '{typeof(TMessage).Name}'.");
+
+        return value;
+    }
+
+    /// <summary>
+    /// Returns null when the value is missing or has a different type.
+    /// </summary>
+    public static TMessage? TryMap<TMessage>(this Any item)where TMessage: class, IMessage, new()
+    {
+        if (item == null)
+            return null;
+
+        item.TryUnpack(out TMessage? value);
+        return value;
+    }
+}
