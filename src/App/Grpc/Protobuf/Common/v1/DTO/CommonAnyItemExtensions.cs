@@ -1,3 +1,4 @@
+using BuildingBlocks.Grpcs;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 
@@ -36,5 +37,31 @@ public static class CommonAnyItemExtensions
 
         item.TryUnpack(out TMessage? value);
         return value;
+    }
+
+    /// <summary>
+    /// Maps each item with Map, keeping their order; an absent list maps to null.
+    /// </summary>
+    public static GenericGrpcResponseListDto<TData>? MapData<TData>(this CommonAnyItemListResDto? data) where TData : IMessage, new()
+    {
+        if (data == null)
+            return null;
+
+        var result = new GenericGrpcResponseListDto<TData>();
+        result.Items.AddRange(data.Items.Select(Map<TData>));
+        return result;
+    }
+
+    /// <summary>
+    /// Maps each item with Map, keeping their order and the page info; an absent page maps to null.
+    /// </summary>
+    public static GenericGrpcResponsePageDto<TData>? MapData<TData>(this CommonAnyItemPageResDto? data) where TData : IMessage, new()
+    {
+        if (data == null)
+            return null;
+
+        var result = new GenericGrpcResponsePageDto<TData> { PageInfo = data.PageInfo };
+        result.Items.AddRange(data.Items.Select(Map<TData>));
+        return result;
     }
 }

@@ -1,0 +1,8 @@
+namespace BuildingBlocks.Grpcs;
+
+/**
+ * grpc request message
+ */
+public interface ICustomGrpcRequestMessage
+{
+}

@@ -1,0 +1,8 @@
+namespace BuildingBlocks.Grpcs;
+
+/**
+ * dto grpc response data
+ */
+public interface ICustomGrpcResponseData
+{
+}
