@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.Common.v1 {
 
-  /// <summary>Holder for reflection information generated from api/common/v1/common-dquery-dataset-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/common/v1/common-dqyuery-dataset-v1.proto</summary>
   public static partial class CommonDqyueryDatasetV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for api/common/v1/common-dquery-dataset-v1.proto</summary>
+    /// <summary>File descriptor for api/common/v1/common-dqyuery-dataset-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // This is the entry point for reflection over the dataset messages, the SeriesLayoutBy enum
       // and the dataset service definition. Generic tooling such as JSON formatting or gRPC
